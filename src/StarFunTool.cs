@@ -139,7 +139,7 @@ namespace WeldeLio
             CmbStopBit.Items.Add("1 Bit");
             CmbStopBit.SelectedIndex = 0;
 
-            LabFlCtl.Tag = "流量控制";
+            LabFlCtl.Text = "流量控制";
             CmbFlCtl.Items.Clear();
             CmbFlCtl.Items.Add("無");
             CmbFlCtl.Items.Add("硬體");
