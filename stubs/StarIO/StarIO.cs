@@ -39,13 +39,13 @@ namespace StarMicronics.StarIO
         public IPort GetPort(string portName, string portSettings, int timeout)
         {
             string address = portName.StartsWith("TCP:") ? portName.Substring(4).Trim() : LocalPrinter;
+            if (address.Length == 0)
+            {
+                throw new PortException("No printer address in " + portName, null);
+            }
             TcpClient client = new TcpClient();
             try
             {
-                if (address.Length == 0)
-                {
-                    throw new ArgumentException("No printer address in " + portName);
-                }
                 IAsyncResult connecting = client.BeginConnect(address, PrinterPort, null, null);
                 if (!connecting.AsyncWaitHandle.WaitOne(timeout))
                 {
@@ -78,7 +78,7 @@ namespace StarMicronics.StarIO
 
         public bool GetOnlineStatus()
         {
-            return Client.Client != null && Client.Connected;
+            return Client.Connected;
         }
 
         public uint WritePort(byte[] data, uint offset, uint size)
