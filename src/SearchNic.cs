@@ -113,12 +113,11 @@ namespace WeldeLio
 
         private void BtSelOK_Click(object sender, EventArgs e)
         {
-            // Cleared first, so closing without a valid selection hands back an empty string.
-            IPSel = "";
+            // Closing without a valid selection keeps the address the caller seeded.
             if (CmbSelNic.SelectedIndex >= 0)
             {
                 // The button text doubles as the state flag: it reads "完成" only after a search
-                // found at least one printer, so an empty or failed search returns no address.
+                // found at least one printer, so an empty or failed search keeps the seeded address.
                 if (BtSelOK.Text == "完成")
                 {
                     //已選取IP

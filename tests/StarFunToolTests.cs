@@ -150,6 +150,12 @@ namespace WeldeLio.Tests
             Assert.Empty(Get<ComboBox>(dialog, "CmbSelNic").Items);
             Assert.Equal("", dialog.StrSelIP);
             Assert.StartsWith("搜尋網路中的印表機失敗", Message);
+
+            // Closed without a search, the dialog hands back the address it was seeded with.
+            dialog = new SearchNic { StrSelIP = "127.0.0.2" };
+            dialog.Show();
+            Get<Button>(dialog, "BtSelOK").PerformClick();
+            Assert.Equal("127.0.0.2", dialog.StrSelIP);
         }
 
         [Fact]
