@@ -882,8 +882,12 @@ namespace WeldeLio
 						Rs232_Port.DtrEnable = true;
 						Rs232_Port.RtsEnable = true;
 						break;
-					case "X":
 					case "N":
+						Rs232_Port.Handshake = System.IO.Ports.Handshake.None;
+						Rs232_Port.DtrEnable = false;
+						Rs232_Port.RtsEnable = false;
+						break;
+					case "X":
 						Rs232_Port.Handshake = System.IO.Ports.Handshake.XOnXOff;
 						Rs232_Port.DtrEnable = false;
 						Rs232_Port.RtsEnable = false;
@@ -915,7 +919,7 @@ namespace WeldeLio
 				}
 				return Rs232_Port;
 			}
-			catch (IOException ex)
+			catch (Exception ex)
 			{
 					RTxtMsg.Text = "Com 埠無法開啟:(" + ex.ToString() + ")";
 					Application.DoEvents();
