@@ -39,7 +39,7 @@ namespace WeldeLio
             this.LabParity = new System.Windows.Forms.Label();
             this.CmbBaud = new System.Windows.Forms.ComboBox();
             this.LabBaud = new System.Windows.Forms.Label();
-            this.LabProtNoEx = new System.Windows.Forms.Label();
+            this.LabPortNoEx = new System.Windows.Forms.Label();
             this.TxtPortNo = new System.Windows.Forms.TextBox();
             this.LabPortNo = new System.Windows.Forms.Label();
             this.LabPortType = new System.Windows.Forms.Label();
@@ -73,7 +73,7 @@ namespace WeldeLio
             this.BtPrtWidthSend = new System.Windows.Forms.Button();
             this.RadBWidth72 = new System.Windows.Forms.RadioButton();
             this.RadBWidth50 = new System.Windows.Forms.RadioButton();
-            this.ChkBMaxWith = new System.Windows.Forms.CheckBox();
+            this.ChkBMaxWidth = new System.Windows.Forms.CheckBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.CmbTopSel = new System.Windows.Forms.ComboBox();
             this.LabPrtTopAdj = new System.Windows.Forms.Label();
@@ -100,7 +100,7 @@ namespace WeldeLio
             this.groupBox1.Controls.Add(this.LabParity);
             this.groupBox1.Controls.Add(this.CmbBaud);
             this.groupBox1.Controls.Add(this.LabBaud);
-            this.groupBox1.Controls.Add(this.LabProtNoEx);
+            this.groupBox1.Controls.Add(this.LabPortNoEx);
             this.groupBox1.Controls.Add(this.TxtPortNo);
             this.groupBox1.Controls.Add(this.LabPortNo);
             this.groupBox1.Controls.Add(this.LabPortType);
@@ -191,15 +191,15 @@ namespace WeldeLio
             this.LabBaud.TabIndex = 5;
             this.LabBaud.Text = "Baud Rate ";
             // 
-            // LabProtNoEx
+            // LabPortNoEx
             // 
-            this.LabProtNoEx.AutoSize = true;
-            this.LabProtNoEx.ForeColor = System.Drawing.Color.Blue;
-            this.LabProtNoEx.Location = new System.Drawing.Point(128, 54);
-            this.LabProtNoEx.Name = "LabProtNoEx";
-            this.LabProtNoEx.Size = new System.Drawing.Size(128, 16);
-            this.LabProtNoEx.TabIndex = 4;
-            this.LabProtNoEx.Text = "Example : 1, 2, 3 ....";
+            this.LabPortNoEx.AutoSize = true;
+            this.LabPortNoEx.ForeColor = System.Drawing.Color.Blue;
+            this.LabPortNoEx.Location = new System.Drawing.Point(128, 54);
+            this.LabPortNoEx.Name = "LabPortNoEx";
+            this.LabPortNoEx.Size = new System.Drawing.Size(128, 16);
+            this.LabPortNoEx.TabIndex = 4;
+            this.LabPortNoEx.Text = "Example : 1, 2, 3 ....";
             // 
             // TxtPortNo
             // 
@@ -502,7 +502,7 @@ namespace WeldeLio
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add(this.ChkBMaxWith);
+            this.groupBox6.Controls.Add(this.ChkBMaxWidth);
             this.groupBox6.Controls.Add(this.LabPrtWidth);
             this.groupBox6.Controls.Add(this.BtPrtWidthSend);
             this.groupBox6.Controls.Add(this.RadBWidth72);
@@ -558,15 +558,15 @@ namespace WeldeLio
             this.RadBWidth50.Text = "50.8mm";
             this.RadBWidth50.UseVisualStyleBackColor = true;
             // 
-            // ChkBMaxWith
+            // ChkBMaxWidth
             // 
-            this.ChkBMaxWith.AutoSize = true;
-            this.ChkBMaxWith.Location = new System.Drawing.Point(85, 18);
-            this.ChkBMaxWith.Name = "ChkBMaxWith";
-            this.ChkBMaxWith.Size = new System.Drawing.Size(90, 16);
-            this.ChkBMaxWith.TabIndex = 5;
-            this.ChkBMaxWith.Text = " Max Area On";
-            this.ChkBMaxWith.UseVisualStyleBackColor = true;
+            this.ChkBMaxWidth.AutoSize = true;
+            this.ChkBMaxWidth.Location = new System.Drawing.Point(85, 18);
+            this.ChkBMaxWidth.Name = "ChkBMaxWidth";
+            this.ChkBMaxWidth.Size = new System.Drawing.Size(90, 16);
+            this.ChkBMaxWidth.TabIndex = 5;
+            this.ChkBMaxWidth.Text = " Max Area On";
+            this.ChkBMaxWidth.UseVisualStyleBackColor = true;
             // 
             // groupBox7
             // 
@@ -694,7 +694,7 @@ namespace WeldeLio
         private System.Windows.Forms.ComboBox CmbPortType;
         private System.Windows.Forms.TextBox TxtPortNo;
         private System.Windows.Forms.Label LabPortNo;
-        private System.Windows.Forms.Label LabProtNoEx;
+        private System.Windows.Forms.Label LabPortNoEx;
         private System.Windows.Forms.Label LabBaud;
         private System.Windows.Forms.Label LabStopBit;
         private System.Windows.Forms.ComboBox CmbDataBit;
@@ -733,7 +733,7 @@ namespace WeldeLio
         private System.Windows.Forms.RadioButton RadBWidth72;
         private System.Windows.Forms.RadioButton RadBWidth50;
         private System.Windows.Forms.ComboBox CmbPrinter;
-        private System.Windows.Forms.CheckBox ChkBMaxWith;
+        private System.Windows.Forms.CheckBox ChkBMaxWidth;
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.Label LabPrtTopAdj;
         private System.Windows.Forms.Button BtPrtTopAdjSend;

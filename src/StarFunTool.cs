@@ -108,7 +108,7 @@ namespace WeldeLio
 
             LabPortNo.Text = "埠編號.";
             TxtPortNo.Text = "1";
-            LabProtNoEx.Text = "<-- 例如 : 1, 2, 3 ....";
+            LabPortNoEx.Text = "<-- 例如 : 1, 2, 3 ....";
 
             LabBaud.Text = "傳輸鮑率";
             CmbBaud.Items.Clear();
@@ -193,7 +193,7 @@ namespace WeldeLio
             groupBox6.Text = "Star TSP650 可列印範圍設定";
             RadBWidth50.Text = "50.8mm";
             RadBWidth72.Text = "72mm";
-            ChkBMaxWith.Text = " 啟用最大列印數\n(僅EscPos 時有效)";
+            ChkBMaxWidth.Text = " 啟用最大列印數\n(僅EscPos 時有效)";
             BtPrtWidthSend.Text = "設定";
             LabPrtWidth.Text = "設定結果：請查看測試頁 SELVARO#4 Bit2~Bit0和Bit4 設定值";
             //-------- TSP700II 頁首位置設定. 
@@ -226,15 +226,15 @@ namespace WeldeLio
             LabPortType.Visible = true;
             CmbPortType.Visible = true;
             TxtPortNo.Visible = false;
-            LabProtNoEx.Visible = false;
+            LabPortNoEx.Visible = false;
 
             CmbPrinter.Visible = false;
 
             LabPortNo.Text = "";
             TxtPortNo.Text = "";
-            LabProtNoEx.Text = "";
+            LabPortNoEx.Text = "";
             TxtPortNo.Size = new System.Drawing.Size(30, 22);
-            LabProtNoEx.Location = new System.Drawing.Point(130, 54);
+            LabPortNoEx.Location = new System.Drawing.Point(130, 54);
 
             ComDisable();
             BtChkPrt.Enabled = false;
@@ -248,13 +248,13 @@ namespace WeldeLio
                 case 1:                //1: COM Port 選項.
                     LabPortNo.Visible = true;
                     TxtPortNo.Visible = true;
-                    LabProtNoEx.Visible = true;
+                    LabPortNoEx.Visible = true;
                     CmbPrinter.Visible = false;
                     LabPortNo.Text = "埠編號";
                     TxtPortNo.Text = "1";
-                    LabProtNoEx.Text = "<-- 輸入Com 埠的編號, 例如 : 1, 2, 3 ....";
+                    LabPortNoEx.Text = "<-- 輸入Com 埠的編號, 例如 : 1, 2, 3 ....";
                     TxtPortNo.Size = new System.Drawing.Size(30, 22);
-                    LabProtNoEx.Location = new System.Drawing.Point(130, 54);
+                    LabPortNoEx.Location = new System.Drawing.Point(130, 54);
                     TxtPortNo.Enabled = true;
                     ComEnable();
                     //------- 開啟連結功能致能.  
@@ -266,13 +266,13 @@ namespace WeldeLio
                 case 2:                //2: LPT Port 選項.
                     LabPortNo.Visible = true;
                     TxtPortNo.Visible = true;
-                    LabProtNoEx.Visible = true;
+                    LabPortNoEx.Visible = true;
                     CmbPrinter.Visible = false;
                     LabPortNo.Text = "埠編號";
                     TxtPortNo.Text = "1";
-                    LabProtNoEx.Text = "<-- 輸入LPT 埠的編號, 例如 : 1, 2, 3 ....";
+                    LabPortNoEx.Text = "<-- 輸入LPT 埠的編號, 例如 : 1, 2, 3 ....";
                     TxtPortNo.Size = new System.Drawing.Size(30, 22);
-                    LabProtNoEx.Location = new System.Drawing.Point(130, 54);
+                    LabPortNoEx.Location = new System.Drawing.Point(130, 54);
                     TxtPortNo.Enabled = true;
                     ComDisable();
                     //------- 開啟連結功能致能.  
@@ -284,7 +284,7 @@ namespace WeldeLio
                 case 3:                //3: USB 印表機選項.
                     LabPortNo.Visible = true;
                     TxtPortNo.Visible = false;
-                    LabProtNoEx.Visible = true;
+                    LabPortNoEx.Visible = true;
                     CmbPrinter.Visible = true;
                     LabPortNo.Text = "印表機名";
 
@@ -299,9 +299,9 @@ namespace WeldeLio
 						TxtPortNo.Text = "Star TSP650II Cutter (TSP654II)";
 					}
 
-					LabProtNoEx.Text = "<-- 輸入印表機名稱";
+					LabPortNoEx.Text = "<-- 輸入印表機名稱";
                     TxtPortNo.Size = new System.Drawing.Size(210, 22);
-                    LabProtNoEx.Location = new System.Drawing.Point(350, 54);
+                    LabPortNoEx.Location = new System.Drawing.Point(350, 54);
                     CmbPrinter.Enabled = true;
                     TxtPortNo.Enabled = true;
                     ComDisable();
@@ -314,13 +314,13 @@ namespace WeldeLio
                 case 4:                //4: USB 虛擬InterFace 印表機選項.
                     LabPortNo.Visible = false;
                     TxtPortNo.Visible = false;
-                    LabProtNoEx.Visible = false;
+                    LabPortNoEx.Visible = false;
                     CmbPrinter.Visible = false;
                     LabPortNo.Text = "";
                     TxtPortNo.Text = "";
-                    LabProtNoEx.Text = "";
+                    LabPortNoEx.Text = "";
                     TxtPortNo.Size = new System.Drawing.Size(30, 22);
-                    LabProtNoEx.Location = new System.Drawing.Point(130, 54);
+                    LabPortNoEx.Location = new System.Drawing.Point(130, 54);
                     TxtPortNo.Enabled = true;
                     ComDisable();
                     //------- 開啟連結功能致能.  
@@ -332,13 +332,13 @@ namespace WeldeLio
                 case 5:                //5: Ethernet
                     LabPortNo.Visible = true;
                     TxtPortNo.Visible = true;
-                    LabProtNoEx.Visible = true;
+                    LabPortNoEx.Visible = true;
                     CmbPrinter.Visible = false;
 					LabPortNo.Text = "IP 地址";
                     TxtPortNo.Text = "";
-					LabProtNoEx.Text = "<-- 請輸入印表機IP 例如:192.168.1.20";
+					LabPortNoEx.Text = "<-- 請輸入印表機IP 例如:192.168.1.20";
 					TxtPortNo.Size = new System.Drawing.Size(160, 22);
-					LabProtNoEx.Location = new System.Drawing.Point(260, 54);
+					LabPortNoEx.Location = new System.Drawing.Point(260, 54);
 					TxtPortNo.Enabled = true;
 					ComDisable();
 					//------- 開啟連結功能致能.  
@@ -376,13 +376,13 @@ namespace WeldeLio
 				case 6:                //6: BT 藍芽 COM Port 選項.
 					LabPortNo.Visible = true;
 					TxtPortNo.Visible = true;
-					LabProtNoEx.Visible = true;
+					LabPortNoEx.Visible = true;
 					CmbPrinter.Visible = false;
 					LabPortNo.Text = "虛擬Com埠編號.";
 					TxtPortNo.Text = "3";
-					LabProtNoEx.Text = "<-- 輸入藍芽虛擬 Com 埠的編號, 例如 : 1, 2, 3 ....";
+					LabPortNoEx.Text = "<-- 輸入藍芽虛擬 Com 埠的編號, 例如 : 1, 2, 3 ....";
 					TxtPortNo.Size = new System.Drawing.Size(30, 22);
-					LabProtNoEx.Location = new System.Drawing.Point(130, 54);
+					LabPortNoEx.Location = new System.Drawing.Point(130, 54);
 					TxtPortNo.Enabled = true;
 					ComDisable();
 					//------- 開啟連結功能致能.  
@@ -394,14 +394,14 @@ namespace WeldeLio
 				default:               //0 及其他: 不顯示. 
 					LabPortNo.Visible = false;
 					TxtPortNo.Visible = false;
-					LabProtNoEx.Visible = false;
+					LabPortNoEx.Visible = false;
 					CmbPrinter.Visible = false;
 
 					LabPortNo.Text = "";
 					TxtPortNo.Text = "";
-					LabProtNoEx.Text = "";
+					LabPortNoEx.Text = "";
 					TxtPortNo.Size = new System.Drawing.Size(30, 22);
-					LabProtNoEx.Location = new System.Drawing.Point(130, 54);
+					LabPortNoEx.Location = new System.Drawing.Point(130, 54);
 					ComDisable();
 					// ------- 開啟連結功能禁能.  
 					BtChkPrt.Enabled = false;
@@ -475,10 +475,10 @@ namespace WeldeLio
 			LabPrtWidth.Enabled = true;
 			RadBWidth50.Enabled = true;
 			RadBWidth72.Enabled = true;
-			ChkBMaxWith.Enabled = true;
+			ChkBMaxWidth.Enabled = true;
 			BtPrtWidthSend.Enabled = true;
 			RadBWidth50.Checked = true;
-			ChkBMaxWith.Checked = true;
+			ChkBMaxWidth.Checked = true;
 
 			CmbTopSel.Enabled = true;
 			BtPrtTopAdjSend.Enabled = true;
@@ -516,10 +516,10 @@ namespace WeldeLio
 			LabPrtWidth.Enabled = false;
 			RadBWidth50.Enabled = false;
 			RadBWidth72.Enabled = false;
-			ChkBMaxWith.Enabled = false;
+			ChkBMaxWidth.Enabled = false;
 			BtPrtWidthSend.Enabled = false;
 			RadBWidth50.Checked = true;
-			ChkBMaxWith.Checked = true;
+			ChkBMaxWidth.Checked = true;
 
 			CmbTopSel.Enabled = false;
 			BtPrtTopAdjSend.Enabled = false;
@@ -1165,7 +1165,7 @@ namespace WeldeLio
 			RTxtMsg.Text = "   設定值傳送中....";
 			Application.DoEvents();
 			//------
-			if (ChkBMaxWith.Checked)
+			if (ChkBMaxWidth.Checked)
 			{
 				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x34, 0x30, 0x30, 0x31, 0x30, 0x0a, 0x00};
 				setRdy = 1;

@@ -188,7 +188,7 @@ namespace WeldeLio.Tests
             Assert.Equal("  設定成功 \n\n", Message);
 
             Get<RadioButton>(form, "RadBWidth72").Checked = true;
-            Get<CheckBox>(form, "ChkBMaxWith").Checked = false;
+            Get<CheckBox>(form, "ChkBMaxWidth").Checked = false;
             Click(form, "BtPrtWidthSend_Click");
             Assert.Equal("\x1b\x1d#-40010\n\0\x1b\x1d#-40007\n\0\x1b\x1d#T00000\n\0", Printed());
         }
