@@ -12,7 +12,7 @@ namespace WeldeLio
     public class SearchNic : Form
     {
         private string IPSel = "";
-        private string[] portList;
+        private string[] printerIPs;
 
         private Button BtSearchNic;
         private ComboBox CmbSelNic;
@@ -69,18 +69,18 @@ namespace WeldeLio
                 PortList = StarMicronics.StarIO.Function.IFUNC.SearchPrinter("TCP:");
                 
                 int x = 1;
-                portList = new string[PortList.Count];
-                string strString = "";
+                printerIPs = new string[PortList.Count];
+                string itemText = "";
                 string strIP = "";
 
                 foreach (StarMicronics.StarIO.PortInfo p in PortList)
                 {
                     strIP = p.portName.Substring(4, p.portName.Length - 4);
-                    strString = x + ". " + p.modelName + " / IP: " + strIP + ""; 
-                    CmbSelNic.Items.Add(strString);
-                    // portList is filled in the same order as the combo items, so a combo index
+                    itemText = x + ". " + p.modelName + " / IP: " + strIP + ""; 
+                    CmbSelNic.Items.Add(itemText);
+                    // printerIPs is filled in the same order as the combo items, so a combo index
                     // maps directly to its address.
-                    this.portList[x - 1] = strIP;
+                    this.printerIPs[x - 1] = strIP;
                     x++;
                 }
 
@@ -121,7 +121,7 @@ namespace WeldeLio
                 if (BtSelOK.Text == "完成")
                 {
                     //已選取IP
-                    IPSel = portList[CmbSelNic.SelectedIndex];  
+                    IPSel = printerIPs[CmbSelNic.SelectedIndex];  
                 }                
             }
             this.Close(); 

@@ -151,14 +151,14 @@ namespace WeldeLio
             CmbPrinter.Items.Clear();
             CmbPrinter.SelectedIndex = -1;
             CmbPrinter.Text = "請選擇印表機";
-            string defaultPrinterName = "";
+            string printerName = "";
             int i = 0;
             for (i = 0; i < PrinterSettings.InstalledPrinters.Count; i++)
             {
-                defaultPrinterName = PrinterSettings.InstalledPrinters[i];
-                if (defaultPrinterName.Contains("Star"))
+                printerName = PrinterSettings.InstalledPrinters[i];
+                if (printerName.Contains("Star"))
                 {
-                    CmbPrinter.Items.Add(defaultPrinterName);
+                    CmbPrinter.Items.Add(printerName);
                 }
             }
 
@@ -704,10 +704,10 @@ namespace WeldeLio
         //------------------ 送印表機指令 ---------------------
         private void printToPrinter(string prnData)
         {
-            byte[] strPdf;
+            byte[] cmdBytes;
 
-            strPdf = System.Text.Encoding.Default.GetBytes(prnData);
-            ByteToPrinter(strPdf);
+            cmdBytes = System.Text.Encoding.Default.GetBytes(prnData);
+            ByteToPrinter(cmdBytes);
         }
 
         //-------- 獨立取出之函數  -------- 
@@ -817,7 +817,7 @@ namespace WeldeLio
 		{
 			try
 			{
-				Boolean g_Vaild = true;
+				Boolean valid = true;
 
 				Rs232_Port = new SerialPort();															// Create a new SerialPort object with default settings.          
 				Rs232_Port.PortName = PortName;
@@ -836,7 +836,7 @@ namespace WeldeLio
 				}
 				else
 				{
-					g_Vaild = false;
+					valid = false;
 				}
 				switch (set[1].Trim().ToUpper())						// N-none, O-odd, E-even. 
 				{
@@ -850,7 +850,7 @@ namespace WeldeLio
 						Rs232_Port.Parity = System.IO.Ports.Parity.Even;
 						break;
 					default:
-						g_Vaild = false;
+						valid = false;
 						break;
 				}
 
@@ -861,7 +861,7 @@ namespace WeldeLio
 						Rs232_Port.DataBits = Convert.ToUInt16((set[2].Trim()));
 						break;
 					default:
-						g_Vaild = false;
+						valid = false;
 						break;
 				}
 
@@ -871,7 +871,7 @@ namespace WeldeLio
 						Rs232_Port.StopBits = System.IO.Ports.StopBits.One;
 						break;
 					default:
-						g_Vaild = false;
+						valid = false;
 						break;
 				}
 
@@ -893,7 +893,7 @@ namespace WeldeLio
 						Rs232_Port.RtsEnable = false;
 						break;
 					default:
-						g_Vaild = false;
+						valid = false;
 						break;
 				}
 				if (Rs_TimeOut >= 500)
@@ -903,11 +903,11 @@ namespace WeldeLio
 				}
 				else
 				{
-					g_Vaild = false;
+					valid = false;
 				}
 
 				//-------- Port 連結. 
-				if (g_Vaild == false)
+				if (valid == false)
 				{
 					RTxtMsg.Text = "Com 埠設定錯誤,請檢查設定值\n";
 					Application.DoEvents();
@@ -1063,9 +1063,9 @@ namespace WeldeLio
 					//-------- Esc/Pos Mode 設定. 
 					CMD = strPrnSar + Char.ConvertFromUtf32((CmbLeftSel.SelectedIndex - 1) * 12) + "\0";
 				}
-				byte[] strPdf;
-				strPdf = System.Text.Encoding.Default.GetBytes(CMD);
-                ByteToPrinter(strPdf);
+				byte[] cmdBytes;
+				cmdBytes = System.Text.Encoding.Default.GetBytes(CMD);
+                ByteToPrinter(cmdBytes);
 			}
         }
 
@@ -1092,14 +1092,14 @@ namespace WeldeLio
 			RTxtMsg.Text = "  巨集刪除中....";
 			Application.DoEvents();
 			//------
-			byte[] strPdf = { 0x1b, 0x1d, 0x2b, 0x01, 0x00, 0x00, 0x00 };
-			ByteToPrinter(strPdf);
+			byte[] cmdBytes = { 0x1b, 0x1d, 0x2b, 0x01, 0x00, 0x00, 0x00 };
+			ByteToPrinter(cmdBytes);
 		}
 
 		//-------- TSP700II Top Search @ Power ON 設定. 
 		private void BtTopPowSend_Click(object sender, EventArgs e)
 		{
-			byte[] strPdf = new byte[16];
+			byte[] cmdBytes = new byte[16];
 			int setRdy = 0;
 			//------
 			RTxtMsg.Text = "   設定值傳送中....";
@@ -1107,13 +1107,13 @@ namespace WeldeLio
 			//------
 			if (RadBTopPowOn.Checked == true)
 			{
-				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x31, 0x33, 0x30, 0x30, 0x30, 0x0a, 0x00,
+				cmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x31, 0x33, 0x30, 0x30, 0x30, 0x0a, 0x00,
 									0x1b, 0x1d, 0x23, 0x54, 0x30, 0x30, 0x30, 0x30, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			if (RadBTopPowOff.Checked == true)
 			{
-				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x31, 0x33, 0x30, 0x30, 0x30, 0x0a, 0x00,
+				cmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x31, 0x33, 0x30, 0x30, 0x30, 0x0a, 0x00,
 									0x1b, 0x1d, 0x23, 0x54, 0x30, 0x30, 0x30, 0x30, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
@@ -1121,7 +1121,7 @@ namespace WeldeLio
 			if (setRdy == 1)
 			{
 
-				ByteToPrinter(strPdf);
+				ByteToPrinter(cmdBytes);
 			}
 
 		}
@@ -1129,7 +1129,7 @@ namespace WeldeLio
 		//-------- BSC10 Print Star Control 設定. 
 		private void BtPrtStarSend_Click(object sender, EventArgs e)
 		{
-			byte[] strPdf = new byte[16];
+			byte[] cmdBytes = new byte[16];
 			int setRdy = 0;
 			//------
 			RTxtMsg.Text = "   設定值傳送中....";
@@ -1137,20 +1137,20 @@ namespace WeldeLio
 			//------
 			if (RadBPrtStarLine.Checked == true)
 			{
-				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x32, 0x30, 0x34, 0x30, 0x30, 0x0a, 0x00,
+				cmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x32, 0x30, 0x34, 0x30, 0x30, 0x0a, 0x00,
 									0x1b, 0x1d, 0x23, 0x54, 0x30, 0x30, 0x30, 0x30, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			if (RadBPrtStarPage.Checked == true)
 			{
-				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x32, 0x30, 0x34, 0x30, 0x30, 0x0a, 0x00,
+				cmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x32, 0x30, 0x34, 0x30, 0x30, 0x0a, 0x00,
 									0x1b, 0x1d, 0x23, 0x54, 0x30, 0x30, 0x30, 0x30, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			//------
 			if (setRdy == 1)
 			{
-				ByteToPrinter(strPdf);
+				ByteToPrinter(cmdBytes);
 
 			}
 		}
@@ -1158,8 +1158,8 @@ namespace WeldeLio
 		//-------- TSP650II Print Area Setting 設定. 
 		private void BtPrtWidthSend_Click(object sender, EventArgs e)
 		{
-			byte[] strPdf = new byte[1];
-			byte[] strPdfSub = new byte[1];
+			byte[] cmdBytes = new byte[1];
+			byte[] subCmdBytes = new byte[1];
 			int setRdy = 0;
 			//------
 			RTxtMsg.Text = "   設定值傳送中....";
@@ -1167,35 +1167,35 @@ namespace WeldeLio
 			//------
 			if (ChkBMaxWidth.Checked)
 			{
-				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x34, 0x30, 0x30, 0x31, 0x30, 0x0a, 0x00};
+				cmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2b, 0x34, 0x30, 0x30, 0x31, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			else
 			{
-				strPdf = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x34, 0x30, 0x30, 0x31, 0x30, 0x0a, 0x00};
+				cmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x34, 0x30, 0x30, 0x31, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			//------
 			if (RadBWidth50.Checked == true)
 			{
-				strPdfSub = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x34, 0x30, 0x30, 0x30, 0x37, 0x0a, 0x00,
+				subCmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x34, 0x30, 0x30, 0x30, 0x37, 0x0a, 0x00,
 									  0x1b, 0x1d, 0x23, 0x2b, 0x34, 0x30, 0x30, 0x30, 0x33, 0x0a, 0x00,
 									  0x1b, 0x1d, 0x23, 0x54, 0x30, 0x30, 0x30, 0x30, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			if (RadBWidth72.Checked == true)
 			{
-				strPdfSub = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x34, 0x30, 0x30, 0x30, 0x37, 0x0a, 0x00,
+				subCmdBytes = new byte[]{0x1b, 0x1d, 0x23, 0x2d, 0x34, 0x30, 0x30, 0x30, 0x37, 0x0a, 0x00,
 									  0x1b, 0x1d, 0x23, 0x54, 0x30, 0x30, 0x30, 0x30, 0x30, 0x0a, 0x00};
 				setRdy = 1;
 			}
 			//------
 			if (setRdy == 1)
 			{
-				byte[] z = new byte[strPdf.Length + strPdfSub.Length ];
-				strPdf.CopyTo(z, 0);
-				strPdfSub.CopyTo(z, strPdf.Length);
-				ByteToPrinter(z);
+				byte[] allBytes = new byte[cmdBytes.Length + subCmdBytes.Length ];
+				cmdBytes.CopyTo(allBytes, 0);
+				subCmdBytes.CopyTo(allBytes, cmdBytes.Length);
+				ByteToPrinter(allBytes);
 			}
 		}
 
