@@ -65,8 +65,7 @@ namespace WeldeLio
                 // Lets the disabled buttons repaint before the blocking search call.
                 Application.DoEvents();
 
-                ArrayList PortList = new ArrayList();
-                PortList = StarMicronics.StarIO.Function.IFUNC.SearchPrinter("TCP:");
+                ArrayList PortList = StarMicronics.StarIO.Function.IFUNC.SearchPrinter("TCP:");
                 
                 int x = 1;
                 printerIPs = new string[PortList.Count];
@@ -76,7 +75,7 @@ namespace WeldeLio
                 foreach (StarMicronics.StarIO.PortInfo p in PortList)
                 {
                     strIP = p.portName.Substring(4, p.portName.Length - 4);
-                    itemText = x + ". " + p.modelName + " / IP: " + strIP + ""; 
+                    itemText = x + ". " + p.modelName + " / IP: " + strIP;
                     CmbSelNic.Items.Add(itemText);
                     // printerIPs is filled in the same order as the combo items, so a combo index
                     // maps directly to its address.

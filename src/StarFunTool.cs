@@ -50,26 +50,26 @@ namespace WeldeLio
 
             sPath = Directory.GetCurrentDirectory();
             strFilename = sPath + "\\StarIO.dll";
-            if (!File.Exists(@strFilename))
+            if (!File.Exists(strFilename))
             {
                 MessageBox.Show("程式附屬檔案 StarIO.dll 不存在!", "錯誤", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Environment.Exit(Environment.ExitCode);
             }
             strFilename = sPath + "\\StarIOPort.dll";
-            if (!File.Exists(@strFilename))
+            if (!File.Exists(strFilename))
             {
                 MessageBox.Show("程式附屬檔案 StarIOPort.dll 不存在!", "錯誤", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Environment.Exit(Environment.ExitCode);
             }
             strFilename = sPath + "\\jcp32.dll";
-            if (!File.Exists(@strFilename))
+            if (!File.Exists(strFilename))
             {
                 MessageBox.Show("程式附屬檔案 jcp32.dll 不存在!", "錯誤", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Environment.Exit(Environment.ExitCode);
             }
 
             strFilename = sPath + "\\smj_discovery.dll";
-            if (!File.Exists(@strFilename))
+            if (!File.Exists(strFilename))
             {
                 MessageBox.Show("程式附屬檔案 smj_discovery.dll 不存在!", "錯誤", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Environment.Exit(Environment.ExitCode);
@@ -147,7 +147,6 @@ namespace WeldeLio
 
             BtChkPrt.Text = "印表機連結";
             //-------- 讀取可用的印表機. 
-            PrintDocument pd = new PrintDocument();
             CmbPrinter.Items.Clear();
             CmbPrinter.SelectedIndex = -1;
             CmbPrinter.Text = "請選擇印表機";
@@ -725,13 +724,12 @@ namespace WeldeLio
 				else
 				{
 					//---- 將指定的 Byte 陣列 寫入指定之Port. 
-					int prnDataLen = 0;
 					if (prnData.Length > 0)
 					{
 						try
 						{
 							sending = true;
-							RsPort.Write(prnData, prnDataLen, prnData.Length);
+							RsPort.Write(prnData, 0, prnData.Length);
 							RTxtMsg.Text = "  設定成功 \n\n";
 							Application.DoEvents();
 						}
@@ -858,7 +856,7 @@ namespace WeldeLio
 				{
 					case "7":
 					case "8":
-						Rs232_Port.DataBits = Convert.ToUInt16((set[2].Trim()));
+						Rs232_Port.DataBits = Convert.ToInt32(set[2].Trim());
 						break;
 					default:
 						valid = false;
@@ -1222,7 +1220,7 @@ namespace WeldeLio
 				SwCmd = SwCmd + "\x001B\x001D#+90";
 			}
 
-			SwCmd = SwCmd + Bit2Str[(dat / 16)] + Bit2Str[(dat % 16)] + Bit2Str[0] + "\n\0" + "\x001B\x001D#T00000\n\0";
+			SwCmd = SwCmd + Bit2Str[(dat / 16)] + Bit2Str[(dat % 16)] + Bit2Str[0] + SwCmd_End + SwWrRestSelf;
 			printToPrinter(SwCmd);
 
 		}
